@@ -6,22 +6,14 @@ namespace HW
     {
         private int id;
         public string name;
-        /// <summary>
-        /// Static, so every Student shares one gender value; each constructor call overwrites it
-        /// for all existing instances.
-        /// </summary>
-        private static string gender;
+        private string gender;
         public static string address;
 
-        /// <summary>
-        /// Resets the shared gender and address to empty for every Student, not just this one.
-        /// </summary>
         public Student()
         {
             id = 0;
             name = "";
             gender = "";
-            address = "";
         }
 
         public Student(int i,string n,string g)
